@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace FASTER.WebApi.Models
+{
+    [DataContract(Namespace = "")]
+    public class AlertResponse : Alert, IResponse
+    {
+        public AlertResponse() => ResponseMessages = new List<string>();
+
+        [DataMember(Order = 0)]
+        public string ResponseType { get; set; }
+
+        [DataMember(Order = 0)]
+        public List<string> ResponseMessages { get; set; }
+
+        [DataMember]
+        public int AlertID { get; set; }
+
+        [DataMember]
+        public int OccurrenceCount { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace FASTER.WebApi.Models
+{
+    [DataContract(Namespace = "")]
+    public class AssetInfoResponse : AssetInfo, IResponse
+    {
+        public AssetInfoResponse()
+        {
+            ResponseMessages = new List<string>();
+            ResponseType = string.Empty;
+        }      
+
+        [DataMember(Order = 0)]
+        public string ResponseType { get; set; }
+
+        [DataMember(Order = 0)]
+        public List<string> ResponseMessages { get; set; }
+    }
+}

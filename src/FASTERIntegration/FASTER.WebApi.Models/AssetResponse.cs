@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace FASTER.WebApi.Models
+{
+    [DataContract(Namespace = "")]
+    public class AssetResponse : Asset, IResponse
+    {
+        [DataMember(Order = 0)]
+        public string ResponseType { get; set; }
+
+        [DataMember(Order = 0)]
+        public List<string> ResponseMessages { get; set; }
+    }
+}

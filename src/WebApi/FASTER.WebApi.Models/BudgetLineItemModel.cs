@@ -1,0 +1,44 @@
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+
+namespace FASTER.WebApi.Models
+{
+	/// <summary>
+	/// Class that represents a BudgetLineItem Object
+	/// </summary>
+	[DataContract(Namespace = "")]
+	public class BudgetLineItem
+	{
+		/// <summary>
+		/// Gets or sets the account number.
+		/// </summary>
+		/// <value>The account number.</value>
+		[DataMember]
+		[Display(Description = @"Required<br/>Max length: 60")]
+		public string AccountNumber { get; set; }
+
+		/// <summary>
+		/// Gets or sets the budget year.
+		/// </summary>
+		/// <value>The budget year.</value>
+		[DataMember]
+		[Display(Description = @"Required")]
+		public int BudgetYear { get; set; }
+
+		/// <summary>
+		/// Gets or sets the funded amount.
+		/// </summary>
+		/// <value>The funded amount.</value>
+		[DataMember]
+		[Display(Description = @"Required<br/>Decimal(14,2)")]
+		public decimal FundedAmount { get; set; }
+
+		/// <summary>
+		/// Gets or sets the maximum purchase limit.
+		/// </summary>
+		/// <value>The maximum purchase limit.</value>
+		[DataMember]
+		[Display(Description = @"Required<br/>Decimal(14,2)")]
+		public decimal MaxPurchaseLimit { get; set; }
+	}
+}

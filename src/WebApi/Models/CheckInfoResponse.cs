@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace FASTER.WebApi.Models
+{
+    [DataContract(Namespace = "")]
+    public class CheckInfo
+    {
+        public CheckInfo()
+        {
+
+        }
+    }
+
+    [DataContract(Namespace = "")]
+    public class CheckInfoResponse : CheckInfo, IResponse
+    {
+        public CheckInfoResponse()
+        {
+            ResponseMessages = new List<string>();
+        }
+
+        [DataMember(Order = 0)]
+        public string ResponseType { get; set; }
+
+        [DataMember(Order = 0)]
+        public List<string> ResponseMessages { get; set; }
+    }
+}

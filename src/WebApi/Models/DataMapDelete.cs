@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace FASTER.WebApi.Models
+{
+    [DataContract(Namespace = "")]
+    public class DataMapDelete : DataMapInfo
+    {
+        public DataMapDelete()
+        {
+        }
+    }
+
+    [DataContract(Namespace = "")]
+    public class DataMapDeleteResponse : DataMapDelete, IResponse
+    {
+        public DataMapDeleteResponse()
+        {
+            ResponseMessages = new List<string>();
+        }
+
+        [DataMember(Order = 0)]
+        public string ResponseType { get; set; }
+
+        [DataMember(Order = 0)]
+        public List<string> ResponseMessages { get; set; }
+    }
+}
