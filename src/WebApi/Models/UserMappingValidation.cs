@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using FASTER.Application.DataContracts.Responses;
 
 namespace FASTER.WebApi.Models
 {
