@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 using FASTER.WebApi.Models.Common;
 using FASTER.WebApi.Models.Common.Resources;
@@ -10,7 +11,7 @@ namespace FASTER.WebApi.Models.Tests
         [Theory]
         [InlineData(typeof(StringResource), 176)]
         [InlineData(typeof(DescriptionResource), 8)]
-        public void EveryMessageIsFound(System.Type resource, int count)
+        public void EveryMessageIsFound(Type resource, int count)
         {
             var properties = resource.GetProperties(BindingFlags.Public | BindingFlags.Static);
             int messages = 0;
