@@ -67,5 +67,22 @@ namespace FASTER.WebApi.Models.Tests
             Assert.False(none.IsEarlierThan(date));
             Assert.False(none.IsEarlierThanEqualTo(none));
         }
+
+        [Fact]
+        public void ComparisonsAndRangeCheckOrderInstantsAcrossOffsets()
+        {
+            // 10:00 at UTC-05:00 is 15:00 UTC: later than Inside, although its clock reads earlier.
+            DateTimeOffset? eastern = new DateTimeOffset(2024, 6, 1, 10, 0, 0, TimeSpan.FromHours(-5));
+            DateTimeOffset? utc = Inside;
+            Assert.True(eastern.IsGreaterThan(utc));
+            Assert.True(eastern.Value.IsGreaterThan(Inside));
+            Assert.False(eastern.IsEarlierThan(utc));
+            Assert.False(eastern.IsEarlierThanEqualTo(utc));
+
+            // 03:00 at UTC+05:00 on the first accepted day is still 1752 in UTC.
+            DateTimeOffset? beforeMin = new DateTimeOffset(1753, 1, 1, 3, 0, 0, TimeSpan.FromHours(5));
+            Assert.False(beforeMin.Value.IsValidDateTimeOffset("ReadingDate", out _));
+            Assert.False(beforeMin.IsValidNullableDateTimeOffset("ReadingDate", out _));
+        }
     }
 }

@@ -67,6 +67,18 @@ namespace FASTER.WebApi.Models.Tests
         }
 
         [Fact]
+        public void ANewInvoiceInfoResponseTakesAMessageBeforeItIsWrapped()
+        {
+            var response = new InvoiceInfoResponse { InvoiceNumber = "INV-88", ResponseType = StringResource.ResponseTypeError };
+            response.ResponseMessages.Add("Invoice not found.");
+
+            var result = new GetResult<InvoiceInfoResponse>(response, response.ResponseType);
+
+            Assert.Equal(1, result.Error);
+            Assert.Equal(new[] { "Invoice not found." }, result.Result.ResponseMessages);
+        }
+
+        [Fact]
         public void GetProxyResultCountsNothingOnError()
         {
             var record = Record(StringResource.ResponseTypeError);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
+using System.Xml;
 using System.Xml.Linq;
 using FASTER.WebApi.Common;
 using FASTER.WebApi.Models;
@@ -54,6 +55,24 @@ namespace FASTER.WebApi.Models.Tests
             Assert.Equal(reading.ResponseMessages, read.ResponseMessages);
             Assert.Null(read.ErrorReason);
             Assert.False(read.IsRejected);
+        }
+
+        [Fact]
+        public void DataContractXmlOfDerivedResponsesReadsAllTheirMembersInTheEmptyNamespace()
+        {
+            T Read<T>(string xml) => (T)new DataContractSerializer(typeof(T)).ReadObject(XmlReader.Create(new StringReader(xml)));
+
+            var execute = Read<ExecuteResponse>("<ExecuteResponse><IntegrationName>Payables</IntegrationName>"
+                + "<IntegrationID>7</IntegrationID><ResponseType>Success</ResponseType></ExecuteResponse>");
+            Assert.Equal("Payables", execute.IntegrationName);
+            Assert.Equal(7, execute.IntegrationID);
+            Assert.Equal("Success", execute.ResponseType);
+
+            var line = Read<ReceiveLineItemInfoResponse>("<ReceiveLineItemInfoResponse><Comment>Dock 4</Comment>"
+                + "<OrderNumber>1204</OrderNumber><ResponseType>Success</ResponseType></ReceiveLineItemInfoResponse>");
+            Assert.Equal("Dock 4", line.Comment);
+            Assert.Equal(1204, line.OrderNumber);
+            Assert.Equal("Success", line.ResponseType);
         }
 
         [Fact]

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 
 namespace FASTER.WebApi.Models
 {
-    [DataContract]
+    [DataContract(Namespace = "")]
     public class ReceiveInfoLineItem
     {
         [DataMember]

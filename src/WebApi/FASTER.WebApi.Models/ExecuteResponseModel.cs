@@ -6,6 +6,7 @@ namespace FASTER.WebApi.Models
     /// <summary>
     /// Response model data for the Execute call
     /// </summary>
+    [DataContract(Namespace = "")]
     public class ExecuteResponse : Execute, IResponse
     {
         /// <summary>

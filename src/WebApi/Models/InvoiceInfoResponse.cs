@@ -10,6 +10,6 @@ namespace FASTER.WebApi.Models
         public string ResponseType { get; set; }
 
         [DataMember(Order = 0)]
-        public List<string> ResponseMessages { get; set; }            
+        public List<string> ResponseMessages { get; set; } = new List<string>();
     }
 }

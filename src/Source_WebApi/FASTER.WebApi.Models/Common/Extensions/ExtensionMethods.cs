@@ -76,7 +76,7 @@ namespace FASTER.WebApi.Common
             bool isBetween = false;
             if (date.HasValue && dateToCompare.HasValue)
             {
-                isBetween = date.Value.Ticks > dateToCompare.Value.Ticks;
+                isBetween = date.Value.UtcTicks > dateToCompare.Value.UtcTicks;
             }
             return isBetween;
         }
@@ -92,7 +92,7 @@ namespace FASTER.WebApi.Common
             bool isBetween = false;
             if (date.HasValue && dateToCompare.HasValue)
             {
-                isBetween = date.Value.Ticks < dateToCompare.Value.Ticks;
+                isBetween = date.Value.UtcTicks < dateToCompare.Value.UtcTicks;
             }
             return isBetween;
         }
@@ -110,7 +110,7 @@ namespace FASTER.WebApi.Common
             {
                 var dt = date.Value;
                 var dtToCompare = dateToCompare.Value;
-                isBetween = dt.Ticks <= dtToCompare.Ticks;
+                isBetween = dt.UtcTicks <= dtToCompare.UtcTicks;
             }
             return isBetween;
         }
@@ -176,7 +176,7 @@ namespace FASTER.WebApi.Common
         /// <returns></returns>
         public static bool IsBetween(this DateTimeOffset dt, DateTimeOffset rangeBeg, DateTimeOffset rangeEnd)
         {
-            return dt.Ticks >= rangeBeg.Ticks && dt.Ticks <= rangeEnd.Ticks;
+            return dt.UtcTicks >= rangeBeg.UtcTicks && dt.UtcTicks <= rangeEnd.UtcTicks;
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace FASTER.WebApi.Common
         /// <returns></returns>
         public static bool IsGreaterThan(this DateTimeOffset date, DateTimeOffset dateToCompare)
         {
-            return date.Ticks > dateToCompare.Ticks;
+            return date.UtcTicks > dateToCompare.UtcTicks;
         }
         #endregion
     }
