@@ -108,9 +108,7 @@ namespace FASTER.WebApi.Common
             bool isBetween = false;
             if (date.HasValue && dateToCompare.HasValue)
             {
-                var dt = date.Value;
-                var dtToCompare = dateToCompare.Value;
-                isBetween = dt.UtcTicks <= dtToCompare.UtcTicks;
+                isBetween = date.Value.UtcTicks <= dateToCompare.Value.UtcTicks;
             }
             return isBetween;
         }
