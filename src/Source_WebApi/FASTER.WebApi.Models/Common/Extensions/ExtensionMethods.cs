@@ -158,7 +158,7 @@ namespace FASTER.WebApi.Common
             strErrorMessage = string.Empty;
             string minRange = WebApiConstants.MinimumDateTimeOffset.ToString();
             string maxRange = WebApiConstants.MaximumDateTimeOffset.ToString();
-            if (!dateTimeOffset.IsBetween(DateTimeOffset.Parse(minRange), DateTimeOffset.Parse(maxRange)))
+            if (!dateTimeOffset.IsBetween(WebApiConstants.MinimumDateTimeOffset, WebApiConstants.MaximumDateTimeOffset))
             {
                 strErrorMessage = string.Format(StringResources.ValidateDateTimeWithRangeMessage, propertyName, minRange, maxRange);
             }
