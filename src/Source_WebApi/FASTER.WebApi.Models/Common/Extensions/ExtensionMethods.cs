@@ -73,12 +73,12 @@ namespace FASTER.WebApi.Common
         /// <returns></returns>
         public static bool IsGreaterThan(this DateTimeOffset? date, DateTimeOffset? dateToCompare)
         {
-            bool isBetween = false;
+            bool isGreater = false;
             if (date.HasValue && dateToCompare.HasValue)
             {
-                isBetween = date.Value.UtcTicks > dateToCompare.Value.UtcTicks;
+                isGreater = date.Value.UtcTicks > dateToCompare.Value.UtcTicks;
             }
-            return isBetween;
+            return isGreater;
         }
 
         /// <summary>
@@ -89,12 +89,12 @@ namespace FASTER.WebApi.Common
         /// <returns></returns>
         public static bool IsEarlierThan(this DateTimeOffset? date, DateTimeOffset? dateToCompare)
         {
-            bool isBetween = false;
+            bool isEarlier = false;
             if (date.HasValue && dateToCompare.HasValue)
             {
-                isBetween = date.Value.UtcTicks < dateToCompare.Value.UtcTicks;
+                isEarlier = date.Value.UtcTicks < dateToCompare.Value.UtcTicks;
             }
-            return isBetween;
+            return isEarlier;
         }
 
         /// <summary>
@@ -105,12 +105,12 @@ namespace FASTER.WebApi.Common
         /// <returns></returns>
         public static bool IsEarlierThanEqualTo(this DateTimeOffset? date, DateTimeOffset? dateToCompare)
         {
-            bool isBetween = false;
+            bool isEarlierOrEqual = false;
             if (date.HasValue && dateToCompare.HasValue)
             {
-                isBetween = date.Value.UtcTicks <= dateToCompare.Value.UtcTicks;
+                isEarlierOrEqual = date.Value.UtcTicks <= dateToCompare.Value.UtcTicks;
             }
-            return isBetween;
+            return isEarlierOrEqual;
         }
 
         /// <summary>
@@ -121,12 +121,12 @@ namespace FASTER.WebApi.Common
         /// <returns></returns>
         public static bool IsGreaterThan(this DateTime? date, DateTime? dateToCompare)
         {
-            bool isBetween = false;
+            bool isGreater = false;
             if (date.HasValue && dateToCompare.HasValue)
             {
-                isBetween = date.Value.Ticks > dateToCompare.Value.Ticks;
+                isGreater = date.Value.Ticks > dateToCompare.Value.Ticks;
             }
-            return isBetween;
+            return isGreater;
         }
 
         /// <summary>
@@ -137,12 +137,12 @@ namespace FASTER.WebApi.Common
         /// <returns></returns>
         public static bool IsGreaterOrEqualThan(this DateTimeOffset? date, DateTime dateToCompare)
         {
-            bool isBetween = false;
+            bool isGreaterOrEqual = false;
             if (date.HasValue)
             {
-                isBetween = date >= dateToCompare;
+                isGreaterOrEqual = date >= dateToCompare;
             }
-            return isBetween;
+            return isGreaterOrEqual;
         }
 
         /// <summary>
